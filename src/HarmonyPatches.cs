@@ -4,7 +4,7 @@
  */
 using Verse;
 using RimWorld;
-using Harmony;
+using HarmonyLib;
 
 namespace UIImprovements
 {
@@ -13,7 +13,7 @@ namespace UIImprovements
     {
         static HarmonyPatches()
         {
-            var harmony = HarmonyInstance.Create("modauthor.rimworld.mod.UIImprovements");
+            var harmony = new Harmony("modauthor.rimworld.mod.UIImprovements");
             var type = typeof(HarmonyPatches);
 
             harmony.Patch(AccessTools.Method(typeof(PawnAttackGizmoUtility), "AtLeastTwoSelectedColonistsHaveDifferentWeapons"),
