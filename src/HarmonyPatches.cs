@@ -17,7 +17,7 @@ namespace UIImprovements
             var type = typeof(HarmonyPatches);
 
             harmony.Patch(AccessTools.Method(typeof(PawnAttackGizmoUtility), "AtLeastTwoSelectedColonistsHaveDifferentWeapons"),
-                prefix: new HarmonyMethod(type, nameof(DifferentWeapon_Postfix)), postfix: null);
+                prefix: new HarmonyMethod(type, nameof(DifferentWeapon_Prefix)), postfix: null);
         }
 
 
@@ -25,7 +25,7 @@ namespace UIImprovements
         /// Used as a Harmony prefix: returning false skips the original method, whose bool result
         /// then stays false.
         /// </summary>
-        public static bool DifferentWeapon_Postfix()
+        public static bool DifferentWeapon_Prefix()
         {
             return false;
         }
